@@ -43,6 +43,20 @@ namespace UblTr {
 		private System.Collections.Generic.List<InvoiceLineType> _subInvoiceLine; 
 
 		public InvoiceLineType() {
+			this._subInvoiceLine = new System.Collections.Generic.List<InvoiceLineType>();
+			this._price = new PriceType();
+			this._item = new ItemType();
+			this._withholdingTaxTotal = new System.Collections.Generic.List<TaxTotalType>();
+			this._taxTotal = new TaxTotalType();
+			this._allowanceCharge = new System.Collections.Generic.List<AllowanceChargeType>();
+			this._delivery = new System.Collections.Generic.List<DeliveryType>();
+			this._receiptLineReference = new System.Collections.Generic.List<LineReferenceType>();
+			this._despatchLineReference = new System.Collections.Generic.List<LineReferenceType>();
+			this._orderLineReference = new System.Collections.Generic.List<OrderLineReferenceType>();
+			this._lineExtensionAmount = new LineExtensionAmountType();
+			this._invoicedQuantity = new InvoicedQuantityType();
+			this._note = new System.Collections.Generic.List<NoteType>();
+			this._id = new IDType();
 		}
 		
 		[System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]

@@ -1,0 +1,15 @@
+using System;
+using System.Xml.Serialization;
+
+namespace UblTr
+{
+    [XmlType(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    [XmlRoot("Item", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable = false)]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.1590.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough]
+    public class ItemType
+    {
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace UblTr
+{
+    [XmlType(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    [XmlRoot("PriceExtension", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable = false)]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.1590.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough]
+    public class PriceExtensionType
+    {
+        private AmountType _amount;
+
+        public PriceExtensionType()
+        {
+            this._amount = new AmountType();
+        }
+
+        [XmlElement(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+        public AmountType Amount
+        {
+            get { return this._amount; }
+            set { this._amount = value; }
+        }
+    }
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Xml.Serialization;
+
+namespace UblTr
+{
+    [XmlType(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2")]
+    [XmlRoot("Price", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonAggregateComponents-2", IsNullable = false)]
+    [Serializable]
+    [System.CodeDom.Compiler.GeneratedCode("System.Xml", "4.6.1590.0")]
+    [System.ComponentModel.DesignerCategory("code")]
+    [System.Diagnostics.DebuggerStepThrough]
+    public class PriceType
+    {
+        private PriceAmountType _priceAmount;
+
+        public PriceType()
+        {
+            this._priceAmount = new PriceAmountType();
+        }
+
+        [XmlElement(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
+        public PriceAmountType PriceAmount
+        {
+            get { return this._priceAmount; }
+            set { this._priceAmount = value; }
+        }
+    }
+}
