@@ -11,18 +11,18 @@ namespace UblTr
     [System.Diagnostics.DebuggerStepThrough]
     public class BillingReferenceLineType
     {
-        private IDType _iD;
+        private IDType _id;
 
         public BillingReferenceLineType()
         {
-            this._iD = new IDType();
+            this._id = new IDType();
         }
 
         [XmlElement(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
         public IDType ID
         {
-            get { return this._iD; }
-            set { this._iD = value; }
+            get { return this._id; }
+            set { this._id = value; }
         }
     }
 }

@@ -11,20 +11,20 @@ namespace UblTr
     [System.Diagnostics.DebuggerStepThrough]
     public class LineItemType
     {
-        private IDType _iD;
+        private IDType _id;
         private ItemType _item;
 
         public LineItemType()
         {
             this._item = new ItemType();
-            this._iD = new IDType();
+            this._id = new IDType();
         }
 
         [XmlElement(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
         public IDType ID
         {
-            get { return this._iD; }
-            set { this._iD = value; }
+            get { return this._id; }
+            set { this._id = value; }
         }
 
         public ItemType Item
