@@ -13,7 +13,7 @@ namespace UblTr
     public class CreditNoteLineType
     {
         private IDType _id;
-        private UUIDType _uUID;
+        private UUIDType _uuid;
         private List<NoteType> _note;
         private CreditedQuantityType _creditedQuantity;
         private LineExtensionAmountType _lineExtensionAmount;
@@ -69,7 +69,7 @@ namespace UblTr
             this._lineExtensionAmount = new LineExtensionAmountType();
             this._creditedQuantity = new CreditedQuantityType();
             this._note = new List<NoteType>();
-            this._uUID = new UUIDType();
+            this._uuid = new UUIDType();
             this._id = new IDType();
         }
 
@@ -83,8 +83,8 @@ namespace UblTr
         [XmlElement(Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
         public UUIDType UUID
         {
-            get { return this._uUID; }
-            set { this._uUID = value; }
+            get { return this._uuid; }
+            set { this._uuid = value; }
         }
 
         [XmlElement("Note", Namespace = "urn:oasis:names:specification:ubl:schema:xsd:CommonBasicComponents-2")]
